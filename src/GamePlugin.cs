@@ -66,7 +66,7 @@ public class GamePlugin {
 		/// Gives false without calling native code on any platform other than the one tested.
 		/// </summary>
 		public static bool CheckAddsInAppPurchase() {
-		if (Application.platform == RuntimePlatform.Android)
+		if (Application.platform == RuntimePlatform.IPhonePlayer)
 			return _checkAddsInAppPurchase();
 		return false;
 	}
